@@ -21,9 +21,6 @@ namespace ZalnoDor
         Web = 1,
         [EnumMember]
         Mobile = 2,
-        /// <summary>
-        /// Named as it stands; no further meaning is given here.
-        /// </summary>
         [EnumMember]
         HHD = 3
     }

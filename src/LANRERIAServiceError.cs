@@ -97,10 +97,6 @@ namespace ZalnoDor
         EChatUserAlreadyLoggedIn = 20,
         [EnumMember]
         EUserAlreadyLoggedIn = 21,
-        /// <summary>
-        /// Codes 22 and 23 are not listed in the summary above; their meaning rests on the name
-        /// alone.
-        /// </summary>
         [EnumMember]
         NoUserToAuthorise = 22,
         [EnumMember]
